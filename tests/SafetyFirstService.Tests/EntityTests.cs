@@ -72,6 +72,14 @@ namespace SafetyFirstService.Tests
             return reports;
         }
 
+        static object Copy(object graph, Action<Stream, object> write, Func<Stream, object> read)
+        {
+            var stream = new MemoryStream();
+            write(stream, graph);
+            stream.Position = 0;
+            return read(stream);
+        }
+
         [Fact]
         public void EveryFactoryCreatesItsEntityWithTheValuesGiven()
         {
@@ -118,23 +126,17 @@ namespace SafetyFirstService.Tests
             foreach (var type in Entities)
             {
                 var serializer = new DataContractSerializer(type);
-                var stream = new MemoryStream();
-                serializer.WriteObject(stream, Filled(type));
-                stream.Position = 0;
-                AssertHoldsSamples(type, serializer.ReadObject(stream));
+                AssertHoldsSamples(type, Copy(Filled(type), serializer.WriteObject, serializer.ReadObject));
             }
         }
 
         [Fact]
         public void BinaryCopyKeepsEveryValue()
         {
+            var formatter = new BinaryFormatter();
             foreach (var type in Entities)
             {
-                var formatter = new BinaryFormatter();
-                var stream = new MemoryStream();
-                formatter.Serialize(stream, Filled(type));
-                stream.Position = 0;
-                AssertHoldsSamples(type, formatter.Deserialize(stream));
+                AssertHoldsSamples(type, Copy(Filled(type), formatter.Serialize, formatter.Deserialize));
             }
         }
 
@@ -187,10 +189,7 @@ namespace SafetyFirstService.Tests
         {
             var alert = Alert.CreateAlert(Guid.NewGuid());
             var serializer = new DataContractSerializer(typeof(List<Alert>));
-            var stream = new MemoryStream();
-            serializer.WriteObject(stream, new List<Alert> { alert, alert });
-            stream.Position = 0;
-            var back = (List<Alert>)serializer.ReadObject(stream);
+            var back = (List<Alert>)Copy(new List<Alert> { alert, alert }, serializer.WriteObject, serializer.ReadObject);
             Assert.Equal(2, back.Count);
             Assert.Same(back[0], back[1]);
         }

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace SafetyFirstService.Tests
 {
-    // Each job is tried on every entity class of the library, found by reflection.
+    // Each test tries every entity class of the library, found by reflection.
     public class EntityTests
     {
         static readonly Type[] Entities = typeof(Alert).Assembly.GetTypes()
